@@ -11,8 +11,6 @@ using DLL_Common.Enums;
 using DLL_Common.Enums.GameRoom;
 using DLL_Common.UserAssets;
 using DLL_Common.Protocol;
-using DLL_Common.Battle;
-using DLL_Common.Json;
 using DLL_Common.Shops;
 using System.Collections.Generic;
 using System;

@@ -1,4 +1,5 @@
 using DLL_Common.Enums;
+using GameRoom = DLL_Common.Enums.GameRoom;
 
 namespace DLL_DataTables.BattleBoards
 {

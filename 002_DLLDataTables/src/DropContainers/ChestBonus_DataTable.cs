@@ -2,7 +2,6 @@
  * Row classes for chests: free chest slots with an open time, a stack limit and a reward key,
  * chest reward rows keyed the same way, and reward slot prefabs, all held as flat lists.
  */
-using DLL_Common.Containers;
 using DLL_Common.Enums;
 using System.Collections.Generic;
 

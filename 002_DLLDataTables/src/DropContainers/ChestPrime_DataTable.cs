@@ -4,7 +4,6 @@
  * carries a drop list. None of the nested lists are created here, so they stay null until a loader
  * fills them.
  */
-using DLL_Common.Containers;
 using DLL_Common.Enums;
 using System.Collections.Generic;
 

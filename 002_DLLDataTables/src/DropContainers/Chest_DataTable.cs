@@ -189,8 +189,8 @@ namespace DLL_DataTables.DropContainers
 					item.type = (int)itm.type;
 					switch (itm.type)
 					{
-						case DLL_Common.Enums.RewardType.gold:
-						case DLL_Common.Enums.RewardType.namgung:
+						case DLL_Common.Enums.RewardType.Reward_FC_Gold:
+						case DLL_Common.Enums.RewardType.Reward_FC_Gem:
 							if (itm.v1 < itm.v2)
 							{
 								item.v1 = rand.Next(itm.v1, itm.v2 + 1);
@@ -200,8 +200,8 @@ namespace DLL_DataTables.DropContainers
 								item.v1 = itm.v1;										
 							}
 						break;
-						case DLL_Common.Enums.RewardType.card:
-						case DLL_Common.Enums.RewardType.item:
+						case DLL_Common.Enums.RewardType.Reward_ITM_CrewCard:
+						case DLL_Common.Enums.RewardType.Reward_ITM_CaptainCard:
 							item.v1 = itm.v1;
 
 							if (0 < cnt)

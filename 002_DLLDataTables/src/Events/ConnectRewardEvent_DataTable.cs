@@ -2,7 +2,6 @@
  * Row classes for a login reward event: schedule rows give a time window as strings, a lifetime in
  * seconds and a reward key, and reward rows share that key through rwd_ref_idx.
  */
-using DLL_Common.Containers;
 using DLL_Common.Enums;
 using System.Collections.Generic;
 

@@ -5,7 +5,6 @@
  * only holds the loaded lists without grouping them.
  */
 using DLL_Common.Enums;
-using DLL_Common.Containers;
 using DLL_DataTables;
 using System.Collections.Generic;
 
@@ -164,9 +163,9 @@ namespace DLL_DataTables.InGames
         public int stage_max;
         public string name;
         /// <summary>
-        /// Rows that leave mode unset count as SinglePlay.
+        /// Rows that leave mode unset count as Single.
         /// </summary>
-        public GameMode mode = GameMode.SinglePlay;
+        public GameMode mode = GameMode.Single;
     }
 
     /// <summary>

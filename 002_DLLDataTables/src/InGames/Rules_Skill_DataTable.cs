@@ -4,7 +4,6 @@
  * Rules_Skill_DataTable keeps them as separate lists, and its Optimize builds nothing beyond
  * setting a flag.
  */
-using DLL_Common.Containers;
 using DLL_Common.Enums;
 using DLL_Common.Enums.GameRoom;
 using System.Collections.Generic;

@@ -9,10 +9,8 @@
  * Optimize or lookup.
  */
 using DLL_Common;
-using DLL_Common.Battle;
 using DLL_Common.Enums;
 using DLL_Common.UserAssets;
-using DLL_Common.Json;
 using DLL_Common.Shops;
 using DLL_DataTables.Tutorials;
 using System.Collections.Generic;

@@ -119,6 +119,11 @@ namespace DLL_Common.Protocol.GameRoom
         public List<SubNotificationDesc> notilist = new List<SubNotificationDesc>(); //ADD 2018-03-21
     }
 
+    public class Notice_NavalBaseCombat
+    {
+        public class JailCrew { }
+    }
+
     #endregion
     #region BEREADYGAME_TURN
 

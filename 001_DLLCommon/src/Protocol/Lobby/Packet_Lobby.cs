@@ -7,7 +7,6 @@ using DLL_Common.UserAssets;
 using DLL_Common.MIssions;
 using DLL_Common.Tutorials;
 using DLL_Common.UserAssets.KeyValueProperties;
-using DLL_Common.Chests;
 using DLL_Common.Attendances;
 using DLL_Common.RankGames;
 using DLL_Common.EventPopups;
@@ -134,7 +133,7 @@ namespace DLL_Common.Protocol.Lobby
             public Dictionary<string, List<string>> textlist;
         }
         public List<AlertNode> alertList = new List<AlertNode>();
-        public DailyCardShop dcs;//무료상품.
+        public CardShop_DailyCardCorner dcs;//무료상품.
 		public List<DiscountNode> dclist = new List<DiscountNode>();
         public Dictionary<ShopItemTagType, List<ItemNode>> noniap_tagelist = new Dictionary<ShopItemTagType, List<ItemNode>>();
 		public List<PaidEventProduct> iap_productlist = new List<PaidEventProduct>();
@@ -170,30 +169,30 @@ namespace DLL_Common.Protocol.Lobby
         public bool bAuto;
         public bool bFailManual;
 		public FinanceAsset synch_finance;
-        public DailyCardShop dcs;
+        public CardShop_DailyCardCorner dcs;
     }
     public class Request_Shop_DailyCard_Buy : ClientRequestHeader
     {
-        public DailyCardShop.CardSaleInfo buyinfo;
+        public CardShop_DailyCardCorner.ItemData buyinfo;
     }
     public class Response_Shop_DailyCard_Buy : ResponseHeader
     {
         public bool bFail;
         public FinanceAsset synch_finance;
-        public DailyCardShop dcs;
+        public CardShop_DailyCardCorner dcs;
         public AssetsUpdatePackByRewarding updateinfo = new AssetsUpdatePackByRewarding();
         public MissionUpdatePack missionUpdates = new MissionUpdatePack(); //ADD 2018-09-21
     }
     public class Request_Shop_DailyCard_Adview : ClientRequestHeader
     {
-        public DailyCardShop.CardSaleInfo buyinfo; //ADD_102
+        public CardShop_DailyCardCorner.ItemData buyinfo; //ADD_102
     }
     public class Response_Shop_DailyCard_Adview : ResponseHeader
     {
         public bool bFail;
         public int failcode; //ADD_102
-        public DailyCardShop.CardSaleInfo buyinfo; //ADD_102
-        public DailyCardShop dcs;
+        public CardShop_DailyCardCorner.ItemData buyinfo; //ADD_102
+        public CardShop_DailyCardCorner dcs;
         public List<ItemCommonDesc> rwdlist = new List<ItemCommonDesc>();
     }
     #endregion

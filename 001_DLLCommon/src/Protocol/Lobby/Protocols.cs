@@ -9,6 +9,8 @@ using DLL_Common.Achievements;
 using DLL_Common.Attendances;
 using DLL_Common.Tutorials;
 using DLL_Common.Clans;
+using DLL_Common.Protocol.Base;
+using KeyValueProperties = DLL_Common.UserAssets.KeyValueProperties;
 
 namespace DLL_Common.Protocol.Lobby
 {

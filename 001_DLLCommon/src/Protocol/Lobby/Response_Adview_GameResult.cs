@@ -3,6 +3,7 @@
  * rather than null.
  */
 using DLL_Common.UserAssets;
+using KeyValueProperties = DLL_Common.UserAssets.KeyValueProperties;
 using System.Collections.Generic;
 
 namespace DLL_Common.Protocol.Lobby

@@ -2,7 +2,6 @@
  * Reply carrying a card index, two flags, the player's own rating and the card's details.
  */
 using DLL_Common.Data.DB.DBData;
-using DLL_Common.Protocol.DB;
 
 namespace DLL_Common.Protocol.Lobby
 {

@@ -1,0 +1,4 @@
+namespace DLL_Common.Data.DB.DBData
+{
+    public class CardRating_CardInfo { }
+}

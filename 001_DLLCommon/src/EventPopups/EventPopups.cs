@@ -1,0 +1,4 @@
+namespace DLL_Common.EventPopups
+{
+    public class PaidEventProduct { }
+}

@@ -1,0 +1,4 @@
+namespace DLL_Common.Shops.HSPPayment
+{
+    public class ItemDeliveryRequestInfo { }
+}

@@ -1,0 +1,4 @@
+namespace DLL_Common.Tutorials
+{
+    public class TutorialStatusDesc { }
+}

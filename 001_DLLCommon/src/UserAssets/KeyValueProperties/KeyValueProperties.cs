@@ -1,0 +1,14 @@
+namespace DLL_Common.UserAssets.KeyValueProperties
+{
+    public enum AdViewStatus
+    {
+        NONE = 0,
+    }
+
+    public class DeckEnvironment { }
+
+    public class PlayingStats_StageBagPackDesc
+    {
+        public class Node { }
+    }
+}
