@@ -26,6 +26,10 @@ namespace DLL_Tests
             table.event_rc_list.Add(new EventRaiseDesc { kidx = 100, evt_idx = 3 });
             table.reward_list.Add(new BattleBoard_RewardDesc { idx = 5, chestidx = 50 });
             table.ai_const_list.Add(new BattleBoard_AIConstDesc { idx = 6, const_name = "risk" });
+            table.eventList.AddRange(new[] { new EventSkillEffectDesc { evtidx = 3, sidx = 1 },
+                new EventSkillEffectDesc { evtidx = 4, sidx = 2 }, new EventSkillEffectDesc { evtidx = 3, sidx = 3 } });
+            table.mpeffectlist.AddRange(new[] { new MPBuffEffectDesc { sid = 7, sidx = 1 },
+                new MPBuffEffectDesc { sid = 8, sidx = 2 }, new MPBuffEffectDesc { sid = 7, sidx = 3 } });
             table.Optimize();
 
             Assert.Equal(new[] { 1, 2 }, table.GetTileList(100).Select(t => t.order));
@@ -33,11 +37,17 @@ namespace DLL_Tests
             Assert.Same(table.event_rc_list[0], table.GetEventRaiseDescList(100).Single());
             Assert.Same(table.reward_list[0], table.GetRewardList(5).Single());
             Assert.Same(table.ai_const_list[0], table.GetAIConstList(6).Single());
+            Assert.Equal(new[] { 1, 3 }, table.GetEventSkillEffectList(3).Select(e => e.sidx));
+            Assert.Equal(new[] { 2 }, table.GetEventSkillEffectList(4).Select(e => e.sidx));
+            Assert.Equal(new[] { 1, 3 }, table.GetMPBuffEffectList(7).Select(e => e.sidx));
+            Assert.Equal(new[] { 2 }, table.GetMPBuffEffectList(8).Select(e => e.sidx));
             Assert.Null(table.GetTileList(999));
             Assert.Null(table.GetBuildingCostRuleList(999));
             Assert.Null(table.GetEventRaiseDescList(999));
             Assert.Null(table.GetRewardList(999));
             Assert.Null(table.GetAIConstList(999));
+            Assert.Null(table.GetEventSkillEffectList(999));
+            Assert.Null(table.GetMPBuffEffectList(999));
         }
 
         [Fact]

@@ -9,6 +9,8 @@ namespace DLL_DataTables.BattleBoards
         public List<BattleBoardTile> tileList = new List<BattleBoardTile>();
         public List<BuildingCostRule> bdcostList = new List<BuildingCostRule>();
         public List<EventRaiseDesc> event_rc_list = new List<EventRaiseDesc>();
+        public List<EventSkillEffectDesc> eventList = new List<EventSkillEffectDesc>();
+        public List<MPBuffEffectDesc> mpeffectlist = new List<MPBuffEffectDesc>();
         
         public List<WeatherChangeDesc> weatherlist = new List<WeatherChangeDesc>();
 
@@ -75,6 +77,34 @@ namespace DLL_DataTables.BattleBoards
                 {
                     list = new List<EventRaiseDesc>();
                     dic_event_rc_list.Add(node.kidx, list);
+                }
+                list.Add(node);
+            }
+
+            for (int i = 0; i < eventList.Count; i++)
+            {
+                EventSkillEffectDesc node = eventList[i];
+                List<EventSkillEffectDesc> list =
+                    dic_eventList.FirstOrDefault(row => row.Key == node.evtidx).Value;
+
+                if (list == null)
+                {
+                    list = new List<EventSkillEffectDesc>();
+                    dic_eventList.Add(node.evtidx, list);
+                }
+                list.Add(node);
+            }
+
+            for (int i = 0; i < mpeffectlist.Count; i++)
+            {
+                MPBuffEffectDesc node = mpeffectlist[i];
+                List<MPBuffEffectDesc> list =
+                    dic_mpeffectlist.FirstOrDefault(row => row.Key == node.sid).Value;
+
+                if (list == null)
+                {
+                    list = new List<MPBuffEffectDesc>();
+                    dic_mpeffectlist.Add(node.sid, list);
                 }
                 list.Add(node);
             }
