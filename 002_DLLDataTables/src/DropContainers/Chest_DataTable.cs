@@ -131,7 +131,9 @@ namespace DLL_DataTables.DropContainers
 				ChestDropClassInfo dcnode = chestnode.dropclass[i];
 				if (dcnode.droplist != null)
 				{
-					drop(rand, dcnode.ref_idx, dcnode.droplist, itmlist, 0);
+					string result = drop(rand, dcnode.ref_idx, dcnode.droplist, itmlist, 0);
+					if ("ok" != result)
+						return result;
 				}
 				else
 				{
@@ -157,7 +159,9 @@ namespace DLL_DataTables.DropContainers
 								if(1 > countlist.count || countlist.droplist == null)
 									return string.Format("errorcntnodeinfo_{0}_{1}", countlist.gidx, countlist.ref_idx); 
 
-								drop(rand, countlist.ref_idx, countlist.droplist, itmlist, countlist.count);
+								string result = drop(rand, countlist.ref_idx, countlist.droplist, itmlist, countlist.count);
+								if ("ok" != result)
+									return result;
 							}
 
 							break;
@@ -221,7 +225,7 @@ namespace DLL_DataTables.DropContainers
 							}
 						break;
 						default:
-							continue;
+							return "ok";
 					}
 
 					itmlist.Add(item);
