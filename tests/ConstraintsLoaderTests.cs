@@ -12,8 +12,8 @@ namespace DLL_Tests
     /// </summary>
     public class ConstraintsLoaderTests
     {
-        static readonly string[] CommonFields = { "Clan_Create_Gold", "Deck_Max", "Link_Terms", "Clan_Elder_Max", "Clan_Delete_Under" };
-        static readonly string[] GameRoomFields = { "Time_SkillFX_WaitProcessNext", "Value_BattleWinRate_Phase1", "PassStreaks_Giveup", "TimeOut_WaitJoin", "Name_Hunter_Thumbnail_Sprite" };
+        static readonly string[] CommonFields = { "Clan_Create_Gold", "Deck_Max", "Link_Terms" };
+        static readonly string[] GameRoomFields = { "Time_SkillFX_WaitProcessNext", "Value_BattleWinRate_Phase1", "Name_Hunter_Thumbnail_Sprite" };
 
         static object Get(Type t, string name)
         {
@@ -67,25 +67,19 @@ namespace DLL_Tests
         }
 
         [Fact]
-        public void UnknownNamesAreIgnoredAndABadValueLeavesItsFieldWhileLaterRowsApply()
+        public void UnknownNamesAreIgnoredAndABadValueStopsTheMappingNamingItsRow()
         {
-            object elder = Get(typeof(CommonConstraints), "Clan_Elder_Max");
-            object streaks = Get(typeof(GameRoomConstraints), "PassStreaks_Giveup");
             var loader = new ConstraintsLoader();
             loader._CommonConstraints.Add(Row("No_Such_Constraint", "1"));
             loader._CommonConstraints.Add(Row("Clan_Elder_Max", "many"));
-            loader._CommonConstraints.Add(Row("Clan_Delete_Under", "9"));
+            Assert.Equal("common_constraint_error Clan_Elder_Max many",
+                Assert.Throws<Exception>(() => MapAndRestore(loader, () => { })).Message);
+
+            loader._CommonConstraints.RemoveAt(1);
             loader._GameRoomConstraints.Add(Row("No_Such_Constraint", "1"));
             loader._GameRoomConstraints.Add(Row("PassStreaks_Giveup", "x"));
-            loader._GameRoomConstraints.Add(Row("TimeOut_WaitJoin", "45"));
-
-            MapAndRestore(loader, () =>
-            {
-                Assert.Equal(elder, Get(typeof(CommonConstraints), "Clan_Elder_Max"));
-                Assert.Equal(9, Get(typeof(CommonConstraints), "Clan_Delete_Under"));
-                Assert.Equal(streaks, Get(typeof(GameRoomConstraints), "PassStreaks_Giveup"));
-                Assert.Equal(45L, Get(typeof(GameRoomConstraints), "TimeOut_WaitJoin"));
-            });
+            Assert.Equal("gameroom_constraint_error PassStreaks_Giveup x",
+                Assert.Throws<Exception>(() => MapAndRestore(loader, () => { })).Message);
         }
     }
 }

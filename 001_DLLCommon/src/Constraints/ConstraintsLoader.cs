@@ -45,7 +45,7 @@ namespace DLL_Common.Constraints
                             }
                         }
                     }
-                    catch { }
+                    catch (Exception e) { throw new Exception(string.Format("common_constraint_error {0} {1}", _Node.name, _Node.value), e); }
                 }
             }
 
@@ -80,7 +80,7 @@ namespace DLL_Common.Constraints
                             }
                         }
                     }
-                    catch { }
+                    catch (Exception e) { throw new Exception(string.Format("gameroom_constraint_error {0} {1}", _Node.name, _Node.value), e); }
                 }
             }
         }
