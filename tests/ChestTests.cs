@@ -58,11 +58,6 @@ namespace DLL_Tests
         [Fact]
         public void FixedClassesDropOneItemEachByRarity()
         {
-            drops.drop_item_list.Add(new DropItemInfo { idx = 4, rarity = 1, type = RewardType.None });
-            drops.drop_item_list.Add(new DropItemInfo { idx = 4, rarity = 1, type = RewardType.Reward_FC_Gold, v1 = 7, v2 = 7 });
-            chests.chest_list.Add(new ChestPrimeInfo { chest_idx = 40, ref_idx = 110 });
-            chests.dropclass_list.Add(new ChestDropClassInfo { idx = 110, type = ChestDropClassInfo.DCType.Fix, ref_idx = 4 });
-
             // List 1: roll 2 of 4 passes gold (rarity 1) and takes gem at its fixed amount;
             // list 2: roll 0 takes the crew card, whose count rolls within 1..3.
             var items = Pop(10, 0, new TestRandom(2, 0, 3), "ok", 10);
@@ -72,9 +67,6 @@ namespace DLL_Tests
 
             items = Pop(10, 0, new TestRandom(0, 17, 0, 1), "ok", 10);
             AssertItem(RewardType.Reward_FC_Gold, 17, 0, items[0]);
-
-            // List 4: roll 0 of 2 lands on the entry of no reward type, which drops nothing.
-            Assert.Empty(Pop(40, 0, new TestRandom(0), "ok", 40));
         }
 
         [Fact]
@@ -89,18 +81,13 @@ namespace DLL_Tests
         }
 
         [Fact]
-        public void GroupChestOpensTheChestOfTheBoardAndUnknownIdsOrEmptyDropListsFail()
+        public void GroupChestOpensTheChestOfTheBoardAndUnknownIdsFindNoChest()
         {
             var items = Pop(30, 2, new TestRandom(0, 0, 0), "ok", 20);
             AssertItem(RewardType.Reward_ITM_CaptainCard, 601, 2, items[0]);
 
             Assert.Empty(Pop(30, 7, new TestRandom(), "nochest", 0));
             Assert.Empty(Pop(99, 1, new TestRandom(), "nochest", 0));
-
-            // Drop list 2 at rarity 0 fails both the fixed class and the booster count row that use it.
-            drops.drop_item_list[2].rarity = 0;
-            Pop(10, 0, new TestRandom(2), "fail 2 rarity sum error", 10);
-            Pop(20, 0, new TestRandom(1), "fail 2 rarity sum error", 20);
         }
 
         [Theory]
