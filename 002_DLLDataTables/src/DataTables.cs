@@ -234,15 +234,15 @@ namespace DLL_DataTables
                 // Row names follow the pattern v_<version>_key and v_<version>_iv, so v = 3 reads
                 // the rows named v_3_key and v_3_iv; when several rows share a name, the first one
                 // in kv_list wins.
-                var _1_name = "v_" + v.ToString() + "_key";
-                var _2_name = "v_" + v.ToString() + "_iv";
-                string _key = dt.kv_list.FirstOrDefault(row => row.keyname == _1_name).values;
-                string _iv = dt.kv_list.FirstOrDefault(row => row.keyname == _2_name).values;
+                var key_name = "v_" + v.ToString() + "_key";
+                var iv_name = "v_" + v.ToString() + "_iv";
+                string _key = dt.kv_list.FirstOrDefault(row => row.keyname == key_name).values;
+                string _iv = dt.kv_list.FirstOrDefault(row => row.keyname == iv_name).values;
 
-                var ackey = new Cryption(_key, _iv);
+                var cryption = new Cryption(_key, _iv);
                 // pt is assigned only after Decrypt returns, so on any failure the caller still
                 // sees its old value.
-                pt = ackey.Decrypt(ct);
+                pt = cryption.Decrypt(ct);
                 return true;
             }
             catch
@@ -259,13 +259,13 @@ namespace DLL_DataTables
         {
             try
             {
-                var _1_name = "v_" + v.ToString() + "_key";
-                var _2_name = "v_" + v.ToString() + "_iv";
-                string _key = dt.kv_list.FirstOrDefault(row => row.keyname == _1_name).values;
-                string _iv = dt.kv_list.FirstOrDefault(row => row.keyname == _2_name).values;
+                var key_name = "v_" + v.ToString() + "_key";
+                var iv_name = "v_" + v.ToString() + "_iv";
+                string _key = dt.kv_list.FirstOrDefault(row => row.keyname == key_name).values;
+                string _iv = dt.kv_list.FirstOrDefault(row => row.keyname == iv_name).values;
 
-                var ackey = new Cryption(_key, _iv);
-                ct = ackey.Encrypt(pt);
+                var cryption = new Cryption(_key, _iv);
+                ct = cryption.Encrypt(pt);
                 return true;
             }
             catch
