@@ -155,11 +155,11 @@ namespace DLL_DataTables.DropContainers
 
 							for (int k = 0; k < boostset.countlist.Count; ++k)
 							{
-								ChestBoost_CountInfo countlist = boostset.countlist[k];
-								if(1 > countlist.count || countlist.droplist == null)
-									return string.Format("errorcntnodeinfo_{0}_{1}", countlist.gidx, countlist.ref_idx); 
+								ChestBoost_CountInfo countinfo = boostset.countlist[k];
+								if(1 > countinfo.count || countinfo.droplist == null)
+									return string.Format("errorcntnodeinfo_{0}_{1}", countinfo.gidx, countinfo.ref_idx); 
 
-								string result = drop(rand, countlist.ref_idx, countlist.droplist, itmlist, countlist.count);
+								string result = drop(rand, countinfo.ref_idx, countinfo.droplist, itmlist, countinfo.count);
 								if ("ok" != result)
 									return result;
 							}
