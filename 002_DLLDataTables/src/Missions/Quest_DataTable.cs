@@ -61,14 +61,14 @@ namespace DLL_DataTables.Missions
 
             for (int i = 0; i < rewards_list.Count; i++)
             {
-                var temp = rewards_list[i];
+                var reward = rewards_list[i];
 
-                if (acc_rarity <= rnd && acc_rarity + temp.rarity > rnd)
+                if (acc_rarity <= rnd && acc_rarity + reward.rarity > rnd)
                 {
-                    return temp;
+                    return reward;
                 }
 
-                acc_rarity += temp.rarity;
+                acc_rarity += reward.rarity;
             }
 
             return null;
