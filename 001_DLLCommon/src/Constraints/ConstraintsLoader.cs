@@ -52,30 +52,30 @@ namespace DLL_Common.Constraints
             Type _T_GRC = typeof(GameRoomConstraints);
             if (_T_GRC != null)
             {
-                System.Reflection.FieldInfo _CC_FieldInfo;
+                System.Reflection.FieldInfo _GRC_FieldInfo;
                 foreach (var _Node in _GameRoomConstraints)
                 {
                     try
                     {
-                        _CC_FieldInfo = _T_GRC.GetField(_Node.name.Trim(), System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
-                        if (_CC_FieldInfo != null)
+                        _GRC_FieldInfo = _T_GRC.GetField(_Node.name.Trim(), System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
+                        if (_GRC_FieldInfo != null)
                         {
-                            switch (_CC_FieldInfo.FieldType.Name)
+                            switch (_GRC_FieldInfo.FieldType.Name)
                             {
                                 case "Single":
-                                    _CC_FieldInfo.SetValue(null, (System.Single)Double.Parse(_Node.value.Trim()));
+                                    _GRC_FieldInfo.SetValue(null, (System.Single)Double.Parse(_Node.value.Trim()));
                                     break;
                                 case "Double":
-                                    _CC_FieldInfo.SetValue(null, Double.Parse(_Node.value.Trim()));
+                                    _GRC_FieldInfo.SetValue(null, Double.Parse(_Node.value.Trim()));
                                     break;
                                 case "Int32":
-                                    _CC_FieldInfo.SetValue(null, (System.Int32)Double.Parse(_Node.value.Trim()));
+                                    _GRC_FieldInfo.SetValue(null, (System.Int32)Double.Parse(_Node.value.Trim()));
                                     break;
                                 case "Int64":
-                                    _CC_FieldInfo.SetValue(null, (System.Int64)Double.Parse(_Node.value.Trim()));
+                                    _GRC_FieldInfo.SetValue(null, (System.Int64)Double.Parse(_Node.value.Trim()));
                                     break;
                                 default://string..
-                                    _CC_FieldInfo.SetValue(null, _Node.value);
+                                    _GRC_FieldInfo.SetValue(null, _Node.value);
                                     break;
                             }
                         }
